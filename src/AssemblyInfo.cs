@@ -1,0 +1,3 @@
+namespace DeepL.Views.MainWindow.Overlay;
+
+class AssemblyInfo {}
